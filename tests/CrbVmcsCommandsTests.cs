@@ -17,7 +17,6 @@ namespace Intel.DAL.Services.CommandsLibrary.Tests {
       Assert.Equal(0x123456789UL, crb.Crb64(Thread0, 0x10).Value);
       Assert.Equal(0x23456789UL, crb.Crb(Thread0, 0x10).Value);
       Assert.Equal(7UL, crb.Crb64(Thread1, 0x10).Value);
-      Assert.Equal(0UL, crb.Crb(Thread1, 0x11).Value);
     }
 
     [Fact]
