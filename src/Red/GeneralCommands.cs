@@ -121,8 +121,8 @@ namespace Intel.DAL.Services.CommandsLibrary.Red {
     public void LrTapconfig(LNodeUncore device, BitData newValue) => device.Write("LRTAPCONFIG", newValue);
     public BitData TapstatusRaw(LNode device) => device.Read("TAPSTATUS", 32);
     public string Tapstatus(LNode device) => Report.Line(device, TapstatusRaw(device));
-    public void Uallclkdis(LNodeUncore thread) => Allclkdis(thread);
-    public void Uallclken(LNodeUncore thread) => Allclken(thread);
+    public void Uallclkdis(LNodeUncore device) => Allclkdis(device);
+    public void Uallclken(LNodeUncore device) => Allclken(device);
     public BitData UtapstatusRaw(LNode device) => device.Read("UTAPSTATUS", 32);
     public string Utapstatus(LNode device) => Report.Line(device, UtapstatusRaw(device));
   }

@@ -288,13 +288,13 @@ namespace Intel.DAL.Services.CommandsLibrary.Red {
     /// <summary>
     /// Turn off clocks to all blocks in the device.
     /// </summary>
-    /// <param name="thread">caller specified device</param>
-    void Uallclkdis(LNodeUncore thread);
+    /// <param name="device">caller specified device</param>
+    void Uallclkdis(LNodeUncore device);
     /// <summary>
     /// Turn on clocks to all blocks in the device.
     /// </summary>
-    /// <param name="thread">caller specified device</param>
-    void Uallclken(LNodeUncore thread);
+    /// <param name="device">caller specified device</param>
+    void Uallclken(LNodeUncore device);
     /// <summary>
     /// Read the tap status register.
     /// </summary>
